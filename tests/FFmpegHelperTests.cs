@@ -1,6 +1,8 @@
 using MovieMaker.Infrastructure.Helpers;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace MovieMaker.Infrastructure.Tests
@@ -20,6 +22,25 @@ namespace MovieMaker.Infrastructure.Tests
                 Assert.True(new FileInfo(output).Length > 0);
             }
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void StopFFmpegEndsTheRunningConversion()
+        {
+            string output = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".wav");
+            var progress = new ManualResetEventSlim();
+            var watch = Stopwatch.StartNew();
+            var run = new Thread(() => FFmpegHelper.RunCommand($"-y -re -f lavfi -i sine=d=30 \"{output}\"",
+                (s, e) => { if (e.Data != null && e.Data.Contains("time=")) progress.Set(); }));
+            run.Start();
+            Assert.True(progress.Wait(20000));
+            FFmpegHelper.StopFFmpeg();
+            Assert.True(run.Join(20000));
+            Assert.True(watch.Elapsed.TotalSeconds < 15);
+            File.Delete(output);
+            FFmpegHelper.RunCommand($"-y -f lavfi -i sine=d=1 \"{output}\"", (s, e) => { });
+            Assert.True(new FileInfo(output).Length > 0);
+            File.Delete(output);
         }
     }
 }

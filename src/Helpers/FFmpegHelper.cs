@@ -72,12 +72,10 @@ namespace MovieMaker.Infrastructure.Helpers
         /// </summary>
         public static void StopFFmpeg()
         {
-            lock (obj)
-            {
-                // Looks up the process by the id recorded in RunCommand and kills it.
-                Process p = Process.GetProcessById(myProcessId);
-                p.Kill();
-            }
+            // Looks up the process by the id recorded in RunCommand and kills it. It takes no lock:
+            // RunCommand holds obj until ffmpeg exits.
+            Process p = Process.GetProcessById(myProcessId);
+            p.Kill();
         }
     }
 }
