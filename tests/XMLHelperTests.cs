@@ -1,5 +1,7 @@
 using MovieMaker.Infrastructure.Helpers;
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using Xunit;
 
@@ -29,24 +31,36 @@ namespace MovieMaker.Infrastructure.Tests
         }
 
         [Fact]
-        public void GetFontConfigSkipsStylesWithoutName()
+        public void GetFontConfigSkipsStylesWithoutNameAndLoadsImages()
         {
             string dir = TempDir();
-            Directory.CreateDirectory(Path.Combine(dir, "Configs", "Font"));
+            Directory.CreateDirectory(Path.Combine(dir, "Configs", "Font", "Styles"));
+            using (var bitmap = new Bitmap(3, 2))
+            {
+                bitmap.Save(Path.Combine(dir, "Configs", "Font", "Styles", "bold.png"), ImageFormat.Png);
+            }
             File.WriteAllText(Path.Combine(dir, "Configs", "Font", "StyleAndAnimation.xml"),
-                "<StylesAndAnimations><Styles><Style name=\"Bold\" funName=\"bold\" /><Style funName=\"none\" /></Styles>"
-                + "<Animations><Animation name=\"\" funName=\"fly\" /></Animations></StylesAndAnimations>");
+                "<StylesAndAnimations><Styles><Style name=\"Bold\" funName=\"bold\" imagePath=\"bold.png\" /><Style funName=\"none\" /></Styles>"
+                + "<Animations><Animation name=\"\" funName=\"fly\" imagePath=\"missing.png\" /></Animations></StylesAndAnimations>");
             string current = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = dir;
             try
             {
+                Environment.CurrentDirectory = dir;
                 var dic = XMLHelper.GetFontConfig();
                 var style = Assert.Single(dic["styles"]);
                 Assert.Equal("Bold", style.Name);
                 Assert.Equal("bold", style.FunName);
+                Assert.Equal(3, style._Image.Width);
+                Assert.Equal(2, style._Image.Height);
                 var animation = Assert.Single(dic["animations"]);
                 Assert.Equal("", animation.Name);
                 Assert.Equal("fly", animation.FunName);
+                Assert.Null(animation._Image);
+
+                Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                var shipped = XMLHelper.GetFontConfig();
+                Assert.NotNull(Assert.Single(shipped["styles"])._Image);
+                Assert.NotNull(Assert.Single(shipped["animations"])._Image);
             }
             finally
             {

@@ -86,7 +86,7 @@ namespace MovieMaker.Infrastructure.Helpers
                     var attr1 = stylenode.GetAttribute("imagePath");
                     if (!string.IsNullOrEmpty(attr1))
                     {
-                        string imgePath = string.Format(@"Configs\Font\Styles\{0}", attr1);
+                        string imgePath = string.Format(@"Configs/Font/Styles/{0}", attr1);
                         if (File.Exists(imgePath))
                         {
                             // Image.FromFile keeps the file open while the image is alive. A
@@ -108,7 +108,7 @@ namespace MovieMaker.Infrastructure.Helpers
                     var attr1 = stylenode.GetAttribute("imagePath");
                     if (!string.IsNullOrEmpty(attr1))
                     {
-                        string imgePath = string.Format(@"Configs\Font\Animations\{0}", attr1);
+                        string imgePath = string.Format(@"Configs/Font/Animations/{0}", attr1);
                         if (File.Exists(imgePath))
                         {
                             fontConfigModel._Image = Image.FromFile(imgePath);
