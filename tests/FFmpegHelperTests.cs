@@ -40,6 +40,7 @@ namespace MovieMaker.Infrastructure.Tests
             File.Delete(output);
             FFmpegHelper.RunCommand($"-y -f lavfi -i sine=d=1 \"{output}\"", (s, e) => { });
             Assert.True(new FileInfo(output).Length > 0);
+            FFmpegHelper.StopFFmpeg();
             File.Delete(output);
         }
     }

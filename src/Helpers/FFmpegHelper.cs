@@ -57,6 +57,7 @@ namespace MovieMaker.Infrastructure.Helpers
 
                 myProcessId = process.Id;
                 process.WaitForExit();
+                myProcessId = 0;
                 process.CancelErrorRead();
                 process.ErrorDataReceived -= output;
             }
@@ -72,9 +73,15 @@ namespace MovieMaker.Infrastructure.Helpers
         /// </summary>
         public static void StopFFmpeg()
         {
-            // Looks up the process by the id recorded in RunCommand and kills it. It takes no lock:
-            // RunCommand holds obj until ffmpeg exits.
-            Process p = Process.GetProcessById(myProcessId);
+            // Looks up the process by the id recorded in RunCommand and kills it. The id is 0 when no
+            // run is going, and then there is nothing to stop. It takes no lock: RunCommand holds obj
+            // until ffmpeg exits.
+            int id = myProcessId;
+            if (id == 0)
+            {
+                return;
+            }
+            Process p = Process.GetProcessById(id);
             p.Kill();
         }
     }
