@@ -10,7 +10,7 @@ namespace MovieMaker.Infrastructure.Helpers
         /// </summary>
         private static Process process;
         private static int myProcessId = 0;
-        private static object obj = new object();
+        private static object runLock = new object();
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -41,7 +41,7 @@ namespace MovieMaker.Infrastructure.Helpers
         {
             // The lock serialises conversions, so a second caller blocks until the current ffmpeg
             // run exits.
-            lock (obj)
+            lock (runLock)
             {
                 FFmpegInit();
 
@@ -74,15 +74,14 @@ namespace MovieMaker.Infrastructure.Helpers
         public static void StopFFmpeg()
         {
             // Looks up the process by the id recorded in RunCommand and kills it. The id is 0 when no
-            // run is going, and then there is nothing to stop. It takes no lock: RunCommand holds obj
-            // until ffmpeg exits.
+            // run is going, and then there is nothing to stop. It takes no lock: RunCommand holds
+            // runLock until ffmpeg exits.
             int id = myProcessId;
             if (id == 0)
             {
                 return;
             }
-            Process p = Process.GetProcessById(id);
-            p.Kill();
+            Process.GetProcessById(id).Kill();
         }
     }
 }
