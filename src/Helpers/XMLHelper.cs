@@ -79,14 +79,14 @@ namespace MovieMaker.Infrastructure.Helpers
                     var stylenode = node as XmlElement;
                     FontConfigModel fontConfigModel = new FontConfigModel();
                     fontConfigModel.FunName = stylenode.GetAttribute("funName");
-                    var attr = stylenode.GetAttribute("name");
-                    if (string.IsNullOrEmpty(attr))
+                    var name = stylenode.GetAttribute("name");
+                    if (string.IsNullOrEmpty(name))
                         continue;
-                    fontConfigModel.Name = attr;
-                    var attr1 = stylenode.GetAttribute("imagePath");
-                    if (!string.IsNullOrEmpty(attr1))
+                    fontConfigModel.Name = name;
+                    var imageName = stylenode.GetAttribute("imagePath");
+                    if (!string.IsNullOrEmpty(imageName))
                     {
-                        string imgePath = string.Format(@"Configs/Font/Styles/{0}", attr1);
+                        string imgePath = string.Format(@"Configs/Font/Styles/{0}", imageName);
                         if (File.Exists(imgePath))
                         {
                             // Image.FromFile keeps the file open while the image is alive. A
@@ -101,14 +101,14 @@ namespace MovieMaker.Infrastructure.Helpers
             {
                 if (node is XmlElement)
                 {
-                    var stylenode = node as XmlElement;
+                    var animationNode = node as XmlElement;
                     FontConfigModel fontConfigModel = new FontConfigModel();
-                    fontConfigModel.Name = stylenode.GetAttribute("name");
-                    fontConfigModel.FunName = stylenode.GetAttribute("funName");
-                    var attr1 = stylenode.GetAttribute("imagePath");
-                    if (!string.IsNullOrEmpty(attr1))
+                    fontConfigModel.Name = animationNode.GetAttribute("name");
+                    fontConfigModel.FunName = animationNode.GetAttribute("funName");
+                    var imageName = animationNode.GetAttribute("imagePath");
+                    if (!string.IsNullOrEmpty(imageName))
                     {
-                        string imgePath = string.Format(@"Configs/Font/Animations/{0}", attr1);
+                        string imgePath = string.Format(@"Configs/Font/Animations/{0}", imageName);
                         if (File.Exists(imgePath))
                         {
                             fontConfigModel._Image = Image.FromFile(imgePath);
@@ -136,15 +136,15 @@ namespace MovieMaker.Infrastructure.Helpers
 
         public static ExportConfig GetExportConfig(ILog in_logger, string exportConfigFile)
         {
-            ExportConfig _exConfig = null;
+            ExportConfig exConfig = null;
             ISerializer objSerializer = SerializerFactory.GetSerilizer(SerializerProviderType.XmlSerializerProvider, in_logger);
             if (objSerializer != null)
             {
                 // Falls back to the default export config when the given file does not exist.
                 string exConfigFilePath = File.Exists(exportConfigFile) ? exportConfigFile : _ExportConfigPath;
-                _exConfig = objSerializer.DeSerialize<ExportConfig>(exConfigFilePath);
+                exConfig = objSerializer.DeSerialize<ExportConfig>(exConfigFilePath);
             }
-            return _exConfig;
+            return exConfig;
         }
 
         /// <summary>
